@@ -73,6 +73,15 @@ namespace BTMAudioSrv
         int Duration { [DispId(4103)] get; }
     }
 
+    public enum BT_MEDIA_PLAYER_EVENT
+    {
+        BT_MEDIA_PLAYER_EVENT_PLAY_STATUS_CHANGED = 1,
+        BT_MEDIA_PLAYER_EVENT_TRACK_CHANGED,
+        BT_MEDIA_PLAYER_EVENT_TRACK_REACHED_END,
+        BT_MEDIA_PLAYER_EVENT_TRACK_REACHED_START,
+        BT_MEDIA_PLAYER_EVENT_PLAYBACK_POS_CHANGED,
+    }
+
     [Guid("FF28011D-BA79-4DF9-AB67-1091F33F7AC9")]
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -85,6 +94,13 @@ namespace BTMAudioSrv
         void UnregisterPlayer([In, MarshalAs(UnmanagedType.Interface)] CBTGenericPlugin pMediaPlayer);
         [DispId(3)]
         void NotifyPlayerEvent([In, MarshalAs(UnmanagedType.Interface)] CBTGenericPlugin pMediaPlayer, [In] BT_MEDIA_PLAYER_EVENT evt);
+    }
+
+    [Guid("FF28011D-BA79-4DF9-AB67-1091F33F7AC9")]
+    [CoClass(typeof(CBTMediaPlayerCtlClass))]
+    [ComImport()]
+    public interface CBTMediaPlayerCtl : IBTMediaPlayerCtl
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -111,6 +127,13 @@ namespace BTMAudioSrv
         void Command([In] int Command);
     }
 
+    [Guid("BD7EC48B-5988-4D70-8D34-BBEA0DEDB7E1")]
+    [CoClass(typeof(CBTGenericPluginClass))]
+    [ComImport()]
+    public interface CBTGenericPlugin : IBTMediaPlayer
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
     [Guid("91872AE3-5A5C-434E-9CC0-C5B487D67034")]
@@ -119,6 +142,25 @@ namespace BTMAudioSrv
     {
         [DispId(5)]
         public virtual extern void Command([In] int Command);
+    }
+
+    [Guid("5C1D2E6A-8F3B-4B7E-9A41-2D6F0C8B7E53")]
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBTVDPHelper
+    {
+        [DispId(0)]
+        void StartVDPSharing([In] [MarshalAs(UnmanagedType.BStr)] string fileName);
+        [DispId(1)]
+        void StopVDPSharing();
+    }
+
+    [Guid("5C1D2E6A-8F3B-4B7E-9A41-2D6F0C8B7E53")]
+    [CoClass(typeof(CBTVDPHelperClass))]
+    [ComImport()]
+    public interface CBTVDPHelper : IBTVDPHelper
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -132,6 +174,138 @@ namespace BTMAudioSrv
         public virtual extern void StartVDPSharing([In] [MarshalAs(UnmanagedType.BStr)] string fileName);
         [DispId(1)]
         public virtual extern void StopVDPSharing();
+    }
+
+    public enum BT_MEDIA_HFP_INDICATOR_CODE
+    {
+        BT_MEDIA_HFP_INDICATOR_CODE_SERVICE,
+        BT_MEDIA_HFP_INDICATOR_CODE_CALL,
+        BT_MEDIA_HFP_INDICATOR_CODE_CALLSETUP,
+        BT_MEDIA_HFP_INDICATOR_CODE_CALLHELD,
+        BT_MEDIA_HFP_INDICATOR_CODE_SIGNAL,
+        BT_MEDIA_HFP_INDICATOR_CODE_ROAM,
+        BT_MEDIA_HFP_INDICATOR_CODE_BATTCHG,
+    }
+
+    public enum BT_MEDIA_HFP_CALL_CONTROL_OPERATION
+    {
+        BT_MEDIA_HFP_CALL_CONTROL_OPERATION_ANSWER,
+        BT_MEDIA_HFP_CALL_CONTROL_OPERATION_HANGUP,
+        BT_MEDIA_HFP_CALL_CONTROL_OPERATION_HOLD,
+        BT_MEDIA_HFP_CALL_CONTROL_OPERATION_RETRIEVE,
+    }
+
+    public enum BT_MEDIA_COMMAND
+    {
+        BT_MEDIA_COMMAND_PLAY,
+        BT_MEDIA_COMMAND_STOP,
+        BT_MEDIA_COMMAND_PAUSE,
+        BT_MEDIA_COMMAND_NEXT,
+        BT_MEDIA_COMMAND_PREVIOUS,
+        BT_MEDIA_COMMAND_FAST_FORWARD,
+        BT_MEDIA_COMMAND_REWIND,
+    }
+
+    public enum BT_MEDIA_COMMAND_MODE
+    {
+        BT_MEDIA_COMMAND_MODE_PRESS,
+        BT_MEDIA_COMMAND_MODE_RELEASE,
+    }
+
+    [Guid("E3A4F1C7-2B9D-4F60-8C15-7A0D93B6E214")]
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBTMediaService
+    {
+        [DispId(1)]
+        void ConnectSNKtoSRC([In] object[] pAddress);
+        [DispId(2)]
+        void ConnectSRCtoSNK([In] object[] pAddress);
+        [DispId(3)]
+        void ConnectAGPtoHSP([In] object[] pAddress, [In] short sChannelNumber);
+        [DispId(4)]
+        void Disconnect();
+        [DispId(12)]
+        void UrgentUnplug();
+        [DispId(13)]
+        void HFAGEstablishSLC([In] object[] pAddress, [In] short sChannelNumber);
+        [DispId(14)]
+        void HFAGReleaseSLC();
+        [DispId(15)]
+        void HFAGSetupAudioConnection();
+        [DispId(16)]
+        void HFAGReleaseAudioConnection();
+        [DispId(17)]
+        void HFAGChangePhoneStatus([In] BT_MEDIA_HFP_INDICATOR_CODE eType, [In] int iValue);
+        [DispId(18)]
+        void HFAGHandleIncomingCall([In] [MarshalAs(UnmanagedType.BStr)] string bstrNumber, [In] [MarshalAs(UnmanagedType.BStr)] string bstrType);
+        [DispId(19)]
+        void HFAGHandleOutgoingCall([In] [MarshalAs(UnmanagedType.BStr)] string bstrNumber, [In] [MarshalAs(UnmanagedType.BStr)] string bstrType);
+        [DispId(20)]
+        void HFAGChangeCallStatus([In] int iCallId, [In] BT_MEDIA_HFP_CALL_CONTROL_OPERATION eCallOperation);
+        [DispId(21)]
+        void HFAGSetIndicators([In] uint uSupportedIndicatorsMask);
+        [DispId(22)]
+        void HFAGSetIndicatorsValues([In] object[] pSupportedIndicatorsValues);
+        [DispId(23)]
+        void HFAGSetNetworkOperator([In] [MarshalAs(UnmanagedType.BStr)] string mode, [In] [MarshalAs(UnmanagedType.BStr)] string bstrNetworkOperator);
+        [DispId(24)]
+        void HFAGSetSubscriberNumber([In] [MarshalAs(UnmanagedType.BStr)] string bstrSubscriberNumber);
+        [DispId(26)]
+        void VDPConnectSNKtoSRC([In] uint handle, [In] object[] pAddress);
+        [DispId(27)]
+        void VDPConnectSRCtoSNK([In] uint handle, [In] object[] pAddress);
+        [DispId(28)]
+        void VDPDisconnect([In] uint dwHandle);
+        [DispId(29)]
+        uint CreateVDPClient();
+        [DispId(30)]
+        void CloseVDPClient([In, Out] ref uint pHandle);
+        [DispId(32)]
+        void SendRemoteControlCommand([In] BT_MEDIA_COMMAND eCommand, [In] BT_MEDIA_COMMAND_MODE eMode);
+        [DispId(33)]
+        void RemoteControlConnect([In] object[] pAddress);
+        [DispId(34)]
+        void RemoteControlDisconnect();
+        [DispId(35)]
+        void DisconnectActiveProfile();
+        [DispId(36)]
+        void SendAVRCPSpecificCommand([In] BT_MEDIA_VS_COMMAND eCommand);
+        [DispId(37)]
+        void ConnectAVRCPBrowsing();
+        [DispId(38)]
+        void DisconnectAVRCPBrowsing();
+        [DispId(39)]
+        void DisconnectActiveProfileSync();
+        [DispId(40)]
+        void A2DPCancelConnection();
+        [DispId(41)]
+        void HFAGCancelConnection();
+        [DispId(42)]
+        void HSPCancelConnection();
+        [DispId(43)]
+        short HFAGGetConnectedChannelNumber();
+        [DispId(44)]
+        short HSPGetConnectedChannelNumber();
+    }
+
+    [Guid("0F6B8D2C-4E71-4A93-B5D8-1C2E7F9A6B40")]
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IBTMediaServiceEvents
+    {
+    }
+
+    public interface IBTMediaServiceEvents_Event
+    {
+    }
+
+    [Guid("E3A4F1C7-2B9D-4F60-8C15-7A0D93B6E214")]
+    [CoClass(typeof(CBTMediaServiceClass))]
+    [ComImport()]
+    public interface CBTMediaService : IBTMediaService, IBTMediaServiceEvents_Event
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
