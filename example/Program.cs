@@ -35,7 +35,7 @@ namespace BTMAudioSrv.Example
 
             control.RegisterPlayer(player);
             control.NotifyPlayerEvent(player, BT_MEDIA_PLAYER_EVENT.BT_MEDIA_PLAYER_EVENT_TRACK_CHANGED);
-            ((BTMAudioSrvStandIn)(object)control).Press(BT_MEDIA_COMMAND.BT_MEDIA_COMMAND_PLAY);
+            ((BTMAudioSrvStandIn)control).Press(BT_MEDIA_COMMAND.BT_MEDIA_COMMAND_PLAY);
 
             service.ConnectSRCtoSNK(address);
             service.RemoteControlConnect(address);
