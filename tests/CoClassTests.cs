@@ -8,7 +8,7 @@ namespace BTMAudioSrv.Tests
 
     public class CoClassTests
     {
-        // Each job is a call through one of these; COM calls each member by its DispId.
+        // COM calls each member by its DispId, so the class must implement it under the same one.
         [Theory]
         [InlineData(typeof(CBTMediaPlayerCtl))]
         [InlineData(typeof(CBTGenericPlugin))]
